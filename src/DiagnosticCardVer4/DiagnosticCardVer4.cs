@@ -1,3 +1,6 @@
+using DiagnosticCardTaxInfo = WinInspectionKaz.DiagnosticCardVer5.DiagnosticCardTaxInfo;
+using DiagnosticCardInspection = WinInspectionKaz.DiagnosticCardVer5.DiagnosticCardInspection;
+
 namespace WinInspectionKaz.DiagnosticCardVer4 {
     using System.Xml.Serialization;
 
