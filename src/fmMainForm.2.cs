@@ -250,6 +250,14 @@ namespace WinInspectionKaz
             Cursor.Current = Cursors.WaitCursor;
             try
             {
+                if (DiagnosticCardBinding == null)
+                {
+                    DiagnosticCardBinding = new WinInspectionKaz.DiagnosticCard.DiagnosticCardDataServiceSoapClient();
+                    if (!bNoAuthOnCert)
+                        DiagnosticCardBinding.ClientCredentials.ClientCertificate.SetCertificate(StoreLocation.CurrentUser,
+                            StoreName.My, X509FindType.FindByIssuerName, IssuerName);
+                    DiagnosticCardBinding.Endpoint.Behaviors.Add(new InspectorBehavior());
+                }
                 // Формируем запрос
                 WinInspectionKaz.DiagnosticCard.SetDiagnosticCardRequest dkRequest =
                     new WinInspectionKaz.DiagnosticCard.SetDiagnosticCardRequest();
@@ -565,10 +573,10 @@ namespace WinInspectionKaz
                                             resXML += ": Error: 0x" +
                                                      err.ToString("X8");
                                             result = -1;
-                                            // This return skips the finally-independent code
-                                            // below, including the submission. Note that resXML is
-                                            // built but never shown, and mess_load_error is not
-                                            // updated.
+                                            // This return skips the submission below; the key
+                                            // store error is reported like the other errors.
+                                            mess_load_error = resXML;
+                                            if (!bSilence) MessageBox.Show(mess_load_error);
                                             return result;
                                         }
                                         else
@@ -602,6 +610,8 @@ namespace WinInspectionKaz
                                                     err.ToString("X8") + "\r\n" +
                                                     resXML.Replace("\n", "\r\n");
                                                 result = -1;
+                                                mess_load_error = resXML;
+                                                if (!bSilence) MessageBox.Show(mess_load_error);
                                                 return result;
                                             }
                                             else
@@ -666,9 +676,8 @@ namespace WinInspectionKaz
                             serializer.Serialize(fs, dk);
                         }
 
-                        // DiagnosticCardBinding is only the client passed in. Unlike
-                        // SearchDiagnosticCards, this method never creates a client, so a null
-                        // client raises an exception that ends in the catch below.
+                        // A client that was not passed in was created above, as in
+                        // SearchDiagnosticCards.
                         WinInspectionKaz.DiagnosticCard.SetDiagnosticCardResponse response = DiagnosticCardBinding.SetDiagnosticCard(dkRequest);
                         if (response.Result == WinInspectionKaz.DiagnosticCard.ResponseResult.Item1)
                         {

@@ -925,8 +925,10 @@ namespace WinInspectionKaz
         private void GetPayForWork()
         {
             // The counter is decreased and saved at once through the operator save, so the
-            // remaining count persists.
-            licence.Counter -= 1;
+            // remaining count persists. A resend runs without CanWork, so an empty counter stays 0
+            // instead of wrapping round to the largest value.
+            if (licence.Counter > 0)
+                licence.Counter -= 1;
             tbCounter.Text = licence.Counter.ToString();
             btSaveOperator_Click(btSaveOperator, null);
         }

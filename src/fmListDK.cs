@@ -1,0 +1,40 @@
+using System;
+using System.Windows.Forms;
+
+namespace WinInspectionKaz
+{
+    /// <summary>
+    /// Список найденных диагностических карт. По OK индекс выбранной строки кладётся в Tag.
+    /// </summary>
+    public partial class fmListDK : Form
+    {
+        public fmListDK()
+        {
+            InitializeComponent();
+        }
+
+        public DataGridView DataView
+        {
+            get { return dgvList; }
+        }
+
+        private void SelectRow()
+        {
+            if (dgvList.CurrentRow == null)
+                return;
+            this.Tag = dgvList.CurrentRow.Index;
+            this.DialogResult = DialogResult.OK;
+        }
+
+        private void btOK_Click(object sender, EventArgs e)
+        {
+            SelectRow();
+        }
+
+        private void dgvList_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0)
+                SelectRow();
+        }
+    }
+}
