@@ -46,29 +46,31 @@ namespace WinInspectionKaz
         {
             if (!this.Visible)
                 return;
+            // Форма используется повторно, а Mono не сбрасывает DialogResult при новом ShowDialog.
+            this.DialogResult = DialogResult.None;
             int mode = Convert.ToInt32(this.Tag);
             lbRegNumber.Visible = tbRegNumber.Visible = mode != 2;
             lbDocNumber.Visible = tbDocNumber.Visible = mode != 2;
             lbBeginDate.Visible = dtBeginDate.Visible = mode == 1;
             lbEndDate.Visible = dtEndDate.Visible = mode == 1;
             lbRegDocId.Visible = tbRegDocId.Visible = mode == 2;
-            int rows;
+            Control last;
             if (mode == 0)
             {
                 this.Text = "Поиск регистрационного документа";
-                rows = 2;
+                last = tbDocNumber;
             }
             else if (mode == 1)
             {
                 this.Text = "Поиск диагностических карт";
-                rows = 3;
+                last = dtBeginDate;
             }
             else
             {
                 this.Text = "Поиск разрешений";
-                rows = 1;
+                last = tbRegDocId;
             }
-            btOK.Top = btCancel.Top = 12 + rows * 30 + 8;
+            btOK.Top = btCancel.Top = last.Bottom + 15;
             this.ClientSize = new System.Drawing.Size(this.ClientSize.Width, btOK.Bottom + 12);
             (mode == 2 ? tbRegDocId : tbRegNumber).Select();
         }

@@ -87,7 +87,7 @@ namespace WinInspectionKaz
             this.Number.Name = "Number";
             this.Number.ReadOnly = true;
             this.Number.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.Number.Width = 110;
+            this.Number.Width = 100;
             // 
             // RegNumber
             // 
@@ -95,7 +95,7 @@ namespace WinInspectionKaz
             this.RegNumber.Name = "RegNumber";
             this.RegNumber.ReadOnly = true;
             this.RegNumber.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.RegNumber.Width = 90;
+            this.RegNumber.Width = 80;
             // 
             // VIN
             // 
@@ -103,7 +103,7 @@ namespace WinInspectionKaz
             this.VIN.Name = "VIN";
             this.VIN.ReadOnly = true;
             this.VIN.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.VIN.Width = 140;
+            this.VIN.Width = 125;
             // 
             // RegDocNumber
             // 
@@ -111,7 +111,7 @@ namespace WinInspectionKaz
             this.RegDocNumber.Name = "RegDocNumber";
             this.RegDocNumber.ReadOnly = true;
             this.RegDocNumber.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.RegDocNumber.Width = 100;
+            this.RegDocNumber.Width = 90;
             // 
             // DK_Date
             // 
@@ -135,7 +135,7 @@ namespace WinInspectionKaz
             this.Result.Name = "Result";
             this.Result.ReadOnly = true;
             this.Result.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.Result.Width = 90;
+            this.Result.Width = 80;
             // 
             // Expiration
             // 
@@ -143,7 +143,7 @@ namespace WinInspectionKaz
             this.Expiration.Name = "Expiration";
             this.Expiration.ReadOnly = true;
             this.Expiration.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.Expiration.Width = 110;
+            this.Expiration.Width = 120;
             // 
             // Station
             // 
@@ -151,7 +151,7 @@ namespace WinInspectionKaz
             this.Station.Name = "Station";
             this.Station.ReadOnly = true;
             this.Station.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.Station.Width = 160;
+            this.Station.Width = 140;
             // 
             // btOK
             // 
@@ -190,6 +190,7 @@ namespace WinInspectionKaz
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Найденные диагностические карты";
+            this.VisibleChanged += new System.EventHandler(this.fmListDK_VisibleChanged);
             ((System.ComponentModel.ISupportInitialize)(this.dgvList)).EndInit();
             this.ResumeLayout(false);
 

@@ -18,6 +18,13 @@ namespace WinInspectionKaz
             get { return dgvList; }
         }
 
+        private void fmListDK_VisibleChanged(object sender, EventArgs e)
+        {
+            // Форма используется повторно, а Mono не сбрасывает DialogResult при новом ShowDialog.
+            if (this.Visible)
+                this.DialogResult = DialogResult.None;
+        }
+
         private void SelectRow()
         {
             if (dgvList.CurrentRow == null)

@@ -25,8 +25,11 @@ namespace WinInspectionKaz
 
         private void fmUpdate_VisibleChanged(object sender, EventArgs e)
         {
-            if (this.Visible)
-                lbDictionary.Text = "Обновить справочник: " + Convert.ToString(this.Tag);
+            if (!this.Visible)
+                return;
+            // Форма используется повторно, а Mono не сбрасывает DialogResult при новом ShowDialog.
+            this.DialogResult = DialogResult.None;
+            lbDictionary.Text = "Обновить справочник: " + Convert.ToString(this.Tag);
         }
 
         private void btUpdate_Click(object sender, EventArgs e)
