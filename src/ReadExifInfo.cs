@@ -21,8 +21,9 @@ namespace WinInspectionKaz
 
         public ReadExifInfo(string path)
         {
-            // The bytes are read first, so backslash paths work under Mono as well.
-            image = Image.FromStream(new MemoryStream(File.ReadAllBytes(path)));
+            // The EXIF tags are read only for an image loaded from its file; the separator is the
+            // system's, so the path also opens where the backslash is no separator.
+            image = Image.FromFile(path.Replace('\\', Path.DirectorySeparatorChar));
             int[] ids = image.PropertyIdList;
             ExistInfo = ids.Contains(GpsLatitude) && ids.Contains(GpsLongitude);
             if (ExistInfo)

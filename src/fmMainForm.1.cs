@@ -141,6 +141,9 @@ namespace WinInspectionKaz
             ds_models = ds;
             DataTable region = ds.Tables["Region"];
             // Children first: binding a parent fires its handler, which filters the child's view.
+            // Binding also fires the place handler, so the licence's place is kept aside.
+            object placeId = lbPlace.Tag;
+            String placeName = lbPlace.Text;
             BindDictionary(cbModel, ds.Tables["TransportModel"].DefaultView);
             BindDictionary(cbMarka, new DataView(ds.Tables["TransportBrand"]));
             BindDictionary(cbColor, new DataView(ds.Tables["Color"]));
@@ -149,6 +152,8 @@ namespace WinInspectionKaz
             BindDictionary(cbArea, new DataView(region, "ParentID=-1", "Name", DataViewRowState.CurrentRows));
             BindDictionary(cbZone, new DataView(region, "ParentID=-1", "Name", DataViewRowState.CurrentRows));
             BindDictionary(cbProvince, new DataView(region, "ParentID=0", "Name", DataViewRowState.CurrentRows));
+            lbPlace.Tag = placeId;
+            lbPlace.Text = placeName;
             return true;
         }
 

@@ -126,8 +126,25 @@ namespace WinInspectionKaz.Tests
         {
             MethodInfo method = typeof(fmMainForm).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
             object result = null;
-            Messages.AddRange(Modal.Run(() => result = Invoke(Form, name, args.Concat(method.GetParameters().Skip(args.Length).Select(p => p.DefaultValue)).ToArray()), Answer));
+            Do(() => result = Invoke(Form, name, args.Concat(method.GetParameters().Skip(args.Length).Select(p => p.DefaultValue)).ToArray()));
             return result;
+        }
+
+        public void Do(Action action)
+        {
+            Messages.AddRange(Modal.Run(action, Answer));
+        }
+
+        // The steps of btSendToEaisto_Click that follow its licence check, for a first check.
+        public void SendBehindLicence()
+        {
+            DiagnosticCard.DiagnosticCardDataServiceSoapClient client = new DiagnosticCard.DiagnosticCardDataServiceSoapClient();
+            client.Endpoint.Behaviors.Add(new InspectorBehavior());
+            int idRegDoc = (int)Call("FindRegDocument");
+            if (idRegDoc == 0)
+                idRegDoc = (int)Call("SetRegDocument", client, 0);
+            Call("SetDiagnosticCard", idRegDoc, 0, 0, client);
+            Call("SaveResultCardTxt", Get<object>("CardTxt"));
         }
 
         public void Click(string handler)
@@ -190,10 +207,21 @@ namespace WinInspectionKaz.Tests
                     // A message box keeps its text in a field of its own.
                     seen.Add(form.GetType().Name + ": " + form.Text + (message ? " " + string.Join(" ", form.GetType()
                         .GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(form))) : ""));
-                    if (answer != null && !message)
-                        answer(form);
-                    else
+                    if (message)
                         form.Close();
+                    else
+                        // Answered after this tick, so the timer goes on closing the message boxes
+                        // that the answer opens.
+                        form.BeginInvoke(new Action(() =>
+                        {
+                            if (answer != null)
+                                answer(form);
+                            if (form.DialogResult == DialogResult.None)
+                            {
+                                seen.Add(form.GetType().Name + " stayed open");
+                                form.Close();
+                            }
+                        }));
                 }
             };
             timer.Start();
