@@ -566,7 +566,7 @@ namespace WinInspectionKaz
                 {
                     // Each subdirectory of the journal folder is one expert, listed by its last
                     // path segment.
-                    cbExpertInfo.Items.Add(ekspertDir.Substring(ekspertDir.LastIndexOf("\\") + 1));
+                    cbExpertInfo.Items.Add(Path.GetFileName(ekspertDir));
                 };
             };
         }
