@@ -54,6 +54,9 @@ namespace WinInspectionKaz
                 if (arg == "/o") mode = (int)Mode.Operator;
                 if (arg == "/s") bSilence = true;
             }
+            // Operator mode keeps only the licence page; it is shown from the start.
+            if (mode == (int)Mode.Operator)
+                tabControl.SelectedIndex = 2;
             if (LoadLicense())
             {
                 sCertificateCard_Key = licence.Cert_Key;
