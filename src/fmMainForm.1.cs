@@ -189,6 +189,8 @@ namespace WinInspectionKaz
                 cbMarka.SelectedValue = int.Parse(model[0]["BRANDID"].ToString());
                 cbModel.SelectedValue = rec.ModelId;
             }
+            // A bound list takes -1 only the second time it is set.
+            cbColor.SelectedIndex = -1;
             cbColor.SelectedIndex = -1;
             if (rec.ColorId > 0)
                 cbColor.SelectedValue = rec.ColorId;
@@ -202,7 +204,8 @@ namespace WinInspectionKaz
             tbOwner.Text = rec.OwnerFullName;
             tbOwner.Tag = rec.OwnerPersonType == RegDocument.EPersonType.Item1 ? 1 : 2;
             tbPlace.Tag = rec.OwnerRegionId > 0 ? rec.OwnerRegionId.ToString() : "";
-            tbPlace.Text = rec.OwnerRegionId > 0 ? String.Format("(ID={0})", rec.OwnerRegionId) : "";
+            DataRow[] place = ds_models.Tables.Contains("Region") ? ds_models.Tables["Region"].Select("ID=" + rec.OwnerRegionId) : new DataRow[0];
+            tbPlace.Text = rec.OwnerRegionId > 0 ? String.Format("{0} (ID={1})", place.Length > 0 ? place[0]["Name"] : "", rec.OwnerRegionId) : "";
             tbAddress.Text = rec.OwnerAddress;
         }
 
