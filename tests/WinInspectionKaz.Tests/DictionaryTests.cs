@@ -40,7 +40,7 @@ namespace WinInspectionKaz.Tests
                 ComboBox province = w.Get<ComboBox>("cbProvince"), zone = w.Get<ComboBox>("cbZone");
                 w.Do(() => province.SelectedValue = 2);
                 Assert.Equal(new[] { "Бурабайский район", "Целиноградский район" }, zone.Items.Cast<object>().Select(zone.GetItemText));
-                Assert.Equal(-1, w.Get<ComboBox>("cbArea").Items.Count > 0 ? 0 : -1);
+                Assert.Empty(w.Get<ComboBox>("cbArea").Items);
                 w.Do(() => zone.SelectedValue = 21);
                 Assert.Equal("Акмолинская область, Целиноградский район", w.Get<Label>("lbPlace").Text);
                 Assert.Equal(21, w.Get<Label>("lbPlace").Tag);

@@ -66,7 +66,7 @@ namespace WinInspectionKaz.Tests
             Form = new fmMainForm(args);
         }
 
-        public static void WriteLicence(Action<LicenceExportCard> change = null)
+        public static void WriteLicence()
         {
             Operator op = new Operator()
             {
@@ -83,8 +83,6 @@ namespace WinInspectionKaz.Tests
             licence.Stend_Number = 3;
             licence.Video_Number = 4;
             licence.ID_Line = 1;
-            if (change != null)
-                change(licence);
             LicenceExportCard.EncryptAndSerialize(licence);
         }
 
@@ -163,7 +161,8 @@ namespace WinInspectionKaz.Tests
         }
     }
 
-    // The station software's result.zip, made from Data\result.txt with the given changes.
+    // The station software's result.zip, made from Data\result.txt with the given key=value lines
+    // in place of the template's; key=- leaves the key out.
     static class Cards
     {
         public static void Write(params string[] changes)

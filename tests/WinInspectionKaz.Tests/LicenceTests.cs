@@ -52,7 +52,7 @@ namespace WinInspectionKaz.Tests
             {
                 w.Form.Show();
                 Application.DoEvents();
-                Assert.Equal(1, w.Get<TabControl>("tabControl").TabPages.Count);
+                Assert.Single(w.Get<TabControl>("tabControl").TabPages);
                 Assert.True(w.Get<Panel>("pnCenterTO").Enabled);
                 Assert.False(w.Get<TextBox>("tbCounter").Enabled);
                 Assert.False(w.Get<Panel>("pnPlace").Enabled);

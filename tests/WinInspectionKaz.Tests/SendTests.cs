@@ -104,9 +104,12 @@ namespace WinInspectionKaz.Tests
                 Assert.StartsWith("Закончилось количество допустимых выгрузок", w.Get<string>("mess_load_error"));
                 Assert.Equal(2, w.Get<TabControl>("tabControl").SelectedIndex);
             }
-            Window.WriteLicence(l => { l.Counter = 1; l.Date = DateTime.Today.AddDays(-1); });
             using (Window w = new Window())
             {
+                // The date is checked only after the counter: an upload left, but the licence expired.
+                LicenceExportCard licence = w.Get<LicenceExportCard>("licence");
+                licence.Counter = 1;
+                licence.Date = DateTime.Today.AddDays(-1);
                 w.Set("bSilence", true);
                 Assert.False((bool)w.Call("CanWork"));
                 Assert.StartsWith("Действие лицензии закончилось", w.Get<string>("mess_load_error"));
