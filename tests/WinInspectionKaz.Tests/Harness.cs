@@ -66,6 +66,15 @@ namespace WinInspectionKaz.Tests
             Form = new fmMainForm(args);
         }
 
+        // Fresh folders, a licence of counter 0 and the dictionaries, then the window.
+        public static Window Start(params string[] args)
+        {
+            Folders.Reset();
+            WriteLicence();
+            UpdateDictionaries();
+            return new Window(args);
+        }
+
         public static void WriteLicence()
         {
             Operator op = new Operator()

@@ -9,18 +9,10 @@ namespace WinInspectionKaz.Tests
     [Collection("service")]
     public class LicenceTests
     {
-        static Window Start(params string[] args)
-        {
-            Folders.Reset();
-            Window.WriteLicence();
-            Window.UpdateDictionaries();
-            return new Window(args);
-        }
-
         [Fact]
         public void GetStation_ListsTheLinesOfTheUsersCentre()
         {
-            using (Window w = Start("/o"))
+            using (Window w = Window.Start("/o"))
             {
                 w.Click("btGetStation_Click");
                 Assert.Equal(new object[] { "101", "102" }, w.Get<ComboBox>("cbListId").Items.Cast<object>());
@@ -30,7 +22,7 @@ namespace WinInspectionKaz.Tests
         [Fact]
         public void SaveOperator_WritesTheLicenceThatTheNextStartShows()
         {
-            using (Window w = Start("/o"))
+            using (Window w = Window.Start("/o"))
             {
                 w.Get<TextBox>("tbPhone").Text = "+7 727 1112233";
                 w.Get<ComboBox>("cbListId").Text = "102";
@@ -48,7 +40,7 @@ namespace WinInspectionKaz.Tests
         [Fact]
         public void Shown_OperatorModeEditsTheCentreAndNormalModeNothing()
         {
-            using (Window w = Start("/o"))
+            using (Window w = Window.Start("/o"))
             {
                 w.Form.Show();
                 Application.DoEvents();

@@ -10,10 +10,7 @@ namespace WinInspectionKaz.Tests
     {
         static Window Start()
         {
-            Folders.Reset();
-            Window.WriteLicence();
-            Window.UpdateDictionaries();
-            Window w = new Window();
+            Window w = Window.Start();
             w.Set("bSilence", true);
             return w;
         }

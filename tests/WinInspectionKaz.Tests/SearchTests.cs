@@ -105,10 +105,7 @@ namespace WinInspectionKaz.Tests
         [Fact]
         public void Permits_FoundForTheirDocumentOnly()
         {
-            Folders.Reset();
-            Window.WriteLicence();
-            Window.UpdateDictionaries();
-            using (Window w = new Window())
+            using (Window w = Window.Start())
             {
                 w.Answer = Find("", "1");
                 w.Call("mnitSearchPermits_Click", null, EventArgs.Empty);

@@ -19,12 +19,9 @@ namespace WinInspectionKaz.Tests
         // A licence of counter 0 (the send begins behind its check), a card, its photo and the key.
         internal static Window Start(string plate)
         {
-            Folders.Reset();
-            Window.WriteLicence();
-            Window.UpdateDictionaries();
+            Window w = Window.Start();
             Directory.CreateDirectory(Path.Combine(Folders.EConfig, "Cert"));
             File.Copy(Path.Combine(Folders.Data, "expert.p12"), Path.Combine(Folders.EConfig, "Cert", "expert.p12"));
-            Window w = new Window();
             w.Set("bSilence", true);
             w.Get<TextBox>("tbFamExpert").Text = "Сидоров";
             w.Get<TextBox>("tbNameExpert").Text = "Сидор";
@@ -119,12 +116,9 @@ namespace WinInspectionKaz.Tests
         [Fact]
         public void SilentStart_LoadsTheCardAndClosesWhenTheLicenceRefuses()
         {
-            Folders.Reset();
-            Window.WriteLicence();
-            Window.UpdateDictionaries();
-            Cards.Write("Знак=104SND02");
-            using (Window w = new Window("/s"))
+            using (Window w = Window.Start("/s"))
             {
+                Cards.Write("Знак=104SND02");
                 w.Do(() => { w.Form.Show(); Application.DoEvents(); });
                 Assert.True(w.Form.IsDisposed || !w.Form.Visible);
                 Assert.Equal("104SND02", w.Get<TextBox>("tbRegMark").Text);
