@@ -183,7 +183,7 @@ namespace WinInspectionKaz
             cbFuel.SelectedIndex = rec.FuelTypeId - 1;
             // The brand is taken from the model, as when a card is loaded.
             cbMarka.SelectedIndex = -1;
-            DataRow[] model = ds_models.Tables.Contains("TransportModel") ? ds_models.Tables["TransportModel"].Select("ID=" + rec.ModelId) : new DataRow[0];
+            DataRow[] model = DictionaryRows("TransportModel", rec.ModelId);
             if (model.Length > 0)
             {
                 cbMarka.SelectedValue = int.Parse(model[0]["BRANDID"].ToString());
@@ -204,9 +204,15 @@ namespace WinInspectionKaz
             tbOwner.Text = rec.OwnerFullName;
             tbOwner.Tag = rec.OwnerPersonType == RegDocument.EPersonType.Item1 ? 1 : 2;
             tbPlace.Tag = rec.OwnerRegionId > 0 ? rec.OwnerRegionId.ToString() : "";
-            DataRow[] place = ds_models.Tables.Contains("Region") ? ds_models.Tables["Region"].Select("ID=" + rec.OwnerRegionId) : new DataRow[0];
+            DataRow[] place = DictionaryRows("Region", rec.OwnerRegionId);
             tbPlace.Text = rec.OwnerRegionId > 0 ? String.Format("{0} (ID={1})", place.Length > 0 ? place[0]["Name"] : "", rec.OwnerRegionId) : "";
             tbAddress.Text = rec.OwnerAddress;
+        }
+
+        // The dictionary's row with this ID; none while the dictionaries are not loaded.
+        private DataRow[] DictionaryRows(String table, int id)
+        {
+            return ds_models.Tables.Contains(table) ? ds_models.Tables[table].Select("ID=" + id) : new DataRow[0];
         }
 
         private bool SearchAndSaveAuto(bool save)

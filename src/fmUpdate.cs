@@ -40,7 +40,7 @@ namespace WinInspectionKaz
             try
             {
                 TechViewDataServiceSoapClient client = new TechViewDataServiceSoapClient();
-                bool bNoAuthOnCert = String.Equals(System.Configuration.ConfigurationManager.AppSettings["NoAuthOnCert"], "true", StringComparison.OrdinalIgnoreCase);
+                bool bNoAuthOnCert = Convert.ToBoolean(System.Configuration.ConfigurationManager.AppSettings["NoAuthOnCert"]);
                 if (!String.IsNullOrEmpty(IssuerName) && !bNoAuthOnCert)
                     client.ClientCredentials.ClientCertificate.SetCertificate(StoreLocation.CurrentUser, StoreName.My, X509FindType.FindByIssuerName, IssuerName);
                 GetDictionaryResponse resp = client.GetDictionary(new GetDictionaryRequest { Name = name });

@@ -137,6 +137,13 @@ namespace WinInspectionKaz.Tests
             return result;
         }
 
+        // Loads Data\result.txt, with the given changes, through the card load button's method.
+        public bool LoadCard(params string[] changes)
+        {
+            Cards.Write(changes);
+            return (bool)Call("LoadCardElement");
+        }
+
         public void Do(Action action)
         {
             Messages.AddRange(Modal.Run(action, Answer));

@@ -15,18 +15,12 @@ namespace WinInspectionKaz.Tests
             return w;
         }
 
-        static bool Load(Window w, params string[] changes)
-        {
-            Cards.Write(changes);
-            return (bool)w.Call("LoadCardElement");
-        }
-
         [Fact]
         public void LoadCard_FillsTheFormFromResultZip()
         {
             using (Window w = Start())
             {
-                Assert.True(Load(w), w.Get<string>("mess_load_error"));
+                Assert.True(w.LoadCard(), w.Get<string>("mess_load_error"));
                 Assert.Equal("XTA21900000000001", w.Get<TextBox>("tbVIN").Text);
                 Assert.Equal(12, w.Get<ComboBox>("cbModel").SelectedValue);
                 Assert.Equal(1, w.Get<ComboBox>("cbMarka").SelectedValue);
@@ -60,7 +54,7 @@ namespace WinInspectionKaz.Tests
                 };
                 foreach (string[] c in cases)
                 {
-                    Load(w, "ОснТопливо=" + c[0], "ДопТопливо=" + c[1]);
+                    w.LoadCard("ОснТопливо=" + c[0], "ДопТопливо=" + c[1]);
                     Assert.Equal(c[0] + "/" + c[1] + " " + c[2], c[0] + "/" + c[1] + " " + w.Get<ComboBox>("cbFuel").SelectedIndex + w.Get<string>("mess_load_error"));
                 }
             }
@@ -79,7 +73,7 @@ namespace WinInspectionKaz.Tests
                 };
                 foreach (string[] c in cases)
                 {
-                    Load(w, "Тип_800=" + c[0], "№_Тип800=" + c[1], "КатегорияТС=" + c[2]);
+                    w.LoadCard("Тип_800=" + c[0], "№_Тип800=" + c[1], "КатегорияТС=" + c[2]);
                     Assert.Equal(string.Join("/", c), string.Join("/", c[0], c[1], c[2], w.Get<ComboBox>("cbAttribute").SelectedIndex));
                 }
             }
@@ -92,12 +86,12 @@ namespace WinInspectionKaz.Tests
             {
                 CheckedListBox list = w.Get<CheckedListBox>("cbValues1");
                 // Version 1: only "1" checks an item.
-                Assert.True(Load(w, "ВерсияКарты=1"));
+                Assert.True(w.LoadCard("ВерсияКарты=1"));
                 Assert.Equal(1, list.Tag);
                 Assert.Equal(CheckState.Checked, list.GetItemCheckState(0));
                 Assert.Equal(CheckState.Unchecked, list.GetItemCheckState(1));
                 // Version 2 and later: the value is the check state; a missing or bad one is reported.
-                Assert.False(Load(w, "ВерсияКарты=2", "П_103=x", "П_308=-"));
+                Assert.False(w.LoadCard("ВерсияКарты=2", "П_103=x", "П_308=-"));
                 Assert.Equal("2", list.Tag);
                 Assert.Equal(CheckState.Indeterminate, list.GetItemCheckState(1));
                 string message = w.Get<string>("mess_load_error");
@@ -111,9 +105,9 @@ namespace WinInspectionKaz.Tests
         {
             using (Window w = Start())
             {
-                Assert.False(Load(w, "ВерсияПО=4.0.5.1"));
+                Assert.False(w.LoadCard("ВерсияПО=4.0.5.1"));
                 Assert.StartsWith("Для данной версии утилиты выгрузки", w.Get<string>("mess_load_error"));
-                Load(w, "П_101=-");
+                w.LoadCard("П_101=-");
                 Assert.Equal("Отсутствует информация о результатах ТО\n\r", w.Get<string>("mess_load_error"));
                 Assert.Equal("", w.Get<TextBox>("tbVIN").Text);
                 File.Delete(Path.Combine(Folders.Dk, "result.zip"));

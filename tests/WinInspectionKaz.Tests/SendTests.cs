@@ -32,8 +32,7 @@ namespace WinInspectionKaz.Tests
 
         internal static void Load(Window w, string plate)
         {
-            Cards.Write("Знак=" + plate);
-            Assert.True((bool)w.Call("LoadCardElement"), w.Get<string>("mess_load_error"));
+            Assert.True(w.LoadCard("Знак=" + plate), w.Get<string>("mess_load_error"));
             File.Copy(Path.Combine(Folders.Data, "Photo.jpg"), Path.Combine(Folders.Dk, "Photo.jpg"), true);
         }
 
