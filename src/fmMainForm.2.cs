@@ -171,11 +171,10 @@ namespace WinInspectionKaz
                                     fmListDKForm.DataView.Rows[i].Cells["Result"].Value = response.ResultItems[i].Conclusion ? "Исправно" : "Не исправно";
                                     fmListDKForm.DataView.Rows[i].Cells["Expiration"].Value = response.ResultItems[i].InspectionExpirationDate;
                                     // The station name is found by filtering the shared station
-                                    // view by Id. An Id with no matching station makes
-                                    // dv_Station[0] throw, and the whole search then fails through
-                                    // the catch. The filter is cleared after the loop.
+                                    // view by Id. An Id with no matching station leaves the name
+                                    // empty. The filter is cleared after the loop.
                                     dv_Station.RowFilter = "ID=" + response.ResultItems[i].InspectionCenterId.ToString();
-                                    fmListDKForm.DataView.Rows[i].Cells["Station"].Value = dv_Station[0]["Name"].ToString();
+                                    fmListDKForm.DataView.Rows[i].Cells["Station"].Value = dv_Station.Count > 0 ? dv_Station[0]["Name"].ToString() : "";
                                 }
                             }
 
@@ -204,9 +203,10 @@ namespace WinInspectionKaz
                                 tbRegMark.Text = t.TransportRegNumber;
                                 tbVIN.Text = t.TransportVinCode;
                                 cbTestType.SelectedIndex = (int)t.InspectionType == 0 ? 0 : 1;
-                                // The cast throws if the service returns no expiration date for
-                                // the chosen card.
-                                dtTalon.Value = (DateTime)t.InspectionExpirationDate;
+                                // A card that did not pass has no expiration date, and the talon
+                                // date is then left as it is.
+                                if (t.InspectionExpirationDate.HasValue)
+                                    dtTalon.Value = t.InspectionExpirationDate.Value;
                             }
                         }
                     }
@@ -270,6 +270,7 @@ namespace WinInspectionKaz
                 WinInspectionKaz.DiagnosticCardVer5.DiagnosticCard dk = new WinInspectionKaz.DiagnosticCardVer5.DiagnosticCard();
                 //Номер формата диагностической карты
                 dk.version_value = short.Parse(cbValues1.Tag.ToString());
+                dk.version_valueSpecified = true;
 
                 if (card_id > 0)
                     dk.Id = card_id.ToString();
@@ -624,10 +625,11 @@ namespace WinInspectionKaz
                                     catch (Exception e)
                                     {
                                         
-                                        // If the signing throws, only a message is shown.
-                                        // Execution continues, and the request is still submitted
-                                        // with dkRequest.Data unset.
+                                        // If the signing throws, the message is shown and the
+                                        // card is not sent (see below).
                                         MessageBox.Show(e.Message);
+                                        mess_load_error = e.Message;
+                                        result = -1;
                                     }
                                 }
                             }
@@ -663,10 +665,15 @@ namespace WinInspectionKaz
                                     catch (Exception e)
                                     {
                                         MessageBox.Show(e.Message);
+                                        mess_load_error = e.Message;
+                                        result = -1;
                                     }
                                     initRes = xmlClass.freeXML();
                                 }
                             }
+                            // A card whose signing failed is not sent.
+                            if (result < 0)
+                                return result;
                         }
                         using (FileStream fs = File.Open(sPathToEConfig + "\\check.xls", FileMode.Create))
                         {

@@ -57,6 +57,9 @@ namespace WinInspectionKaz
                 request.Password = licence.User_Info.Password;
                 request.RegNumber = tbRegMark.Text;
                 request.RegDocumentNumber = tbSeria.Text.Trim() + tbNumber.Text.Trim();
+                // As in SearchRegDocument, a caller that reads the message after a zero result sees
+                // what was searched for.
+                mess_load_error = "RegNumber=" + request.RegNumber + " RegDocumentNumber=" + request.RegDocumentNumber;
                 RegDocument.SearchRegDocumentsResponse resp = on_client.FindRegDocuments(request);
                 if (resp.Result == RegDocument.ResponseResult.Item1)
                 {
@@ -379,11 +382,13 @@ namespace WinInspectionKaz
             if (smi == null)
                 return;
             // Tag "1" means save rather than search. The document is saved only when an id is
-            // already shown, so this path only updates an existing document.
+            // already shown, so this path only updates an existing document. A failed save (0) is
+            // reported.
             if (smi.Tag.ToString() == "1")
             {
                 if (tbRegDocumentId.Text.Trim() != "")
-                    SetRegDocument(null, Int32.Parse(tbRegDocumentId.Text));
+                    if (SetRegDocument(null, Int32.Parse(tbRegDocumentId.Text)) <= 0)
+                        MessageBox.Show(mess_load_error);
                 return;
             }
             if (fmFindForm == null) fmFindForm = new fmFind();
@@ -520,20 +525,29 @@ namespace WinInspectionKaz
         private void btGetStation_Click(object sender, EventArgs e)
         {
 			// Unlike the other calls, this one uses the login fields typed on the form rather than
-			// the licence user, adds no inspector behavior, and is not wrapped in try/catch.
-			DiagnosticCard.DiagnosticCardDataServiceSoapClient client = new DiagnosticCard.DiagnosticCardDataServiceSoapClient();
-            if (!bNoAuthOnCert)
-                client.ClientCredentials.ClientCertificate.SetCertificate(StoreLocation.CurrentUser, StoreName.My, X509FindType.FindByIssuerName, IssuerName);
-            DiagnosticCard.GetInspectionCenterLinesRequest request = new DiagnosticCard.GetInspectionCenterLinesRequest();
-            request.Login = tbUser.Text;
-            request.Password = tbPassword.Text;
-            request.Key = DecryptFromString();
-            DiagnosticCard.GetInspectionCenterLinesResponse resp = client.GetInspectionCenterLines(request);
-            if (resp.Result == DiagnosticCard.ResponseResult.Item1)
-			{
-                cbListId.Items.Clear();
-                for (int ix = 0; ix < resp.ResultItems.Length; ix++)
-                    cbListId.Items.Add(resp.ResultItems[ix].Id.ToString());
+			// the licence user and adds no inspector behavior. A failed call is reported.
+            try
+            {
+                DiagnosticCard.DiagnosticCardDataServiceSoapClient client = new DiagnosticCard.DiagnosticCardDataServiceSoapClient();
+                if (!bNoAuthOnCert)
+                    client.ClientCredentials.ClientCertificate.SetCertificate(StoreLocation.CurrentUser, StoreName.My, X509FindType.FindByIssuerName, IssuerName);
+                DiagnosticCard.GetInspectionCenterLinesRequest request = new DiagnosticCard.GetInspectionCenterLinesRequest();
+                request.Login = tbUser.Text;
+                request.Password = tbPassword.Text;
+                request.Key = DecryptFromString();
+                DiagnosticCard.GetInspectionCenterLinesResponse resp = client.GetInspectionCenterLines(request);
+                if (resp.Result == DiagnosticCard.ResponseResult.Item1)
+                {
+                    cbListId.Items.Clear();
+                    for (int ix = 0; ix < resp.ResultItems.Length; ix++)
+                        cbListId.Items.Add(resp.ResultItems[ix].Id.ToString());
+                }
+            }
+            catch (System.Exception ex)
+            {
+                mess_load_error = GetExceptionString(ex);
+                if (!bSilence)
+                    MessageBox.Show("Ошибка получения линий: " + mess_load_error);
             }
 
         }
@@ -576,7 +590,8 @@ namespace WinInspectionKaz
                 {
                     // The message's WParam carries the device context to paint into.
                     Graphics g = Graphics.FromHdc(m.WParam);
-                    g.FillRectangle(new SolidBrush(_BackColor), this.ClientRectangle);
+                    using (SolidBrush brush = new SolidBrush(_BackColor))
+                        g.FillRectangle(brush, this.ClientRectangle);
                     g.Dispose();
                 }
                 else

@@ -77,7 +77,10 @@ namespace WinInspectionKaz
                     {
                         Cursor.Current = Cursors.WaitCursor;
                         if (!data.ContainsKey("П_101"))
+                        {
                             mess_load_error += "Отсутствует информация о результатах ТО\n\r";
+                            result = false;
+                        }
                         else
                         {
                             tbOwner.Text = get_list(data, "Собственник_ТС");
@@ -609,6 +612,7 @@ namespace WinInspectionKaz
         {
             ComboBox[] regions = { cbZone, cbArea, cbLocale };
             lbPlace.Text = cbProvince.Text;
+            lbPlace.Tag = cbProvince.SelectedValue;
             // The place text is built down to the first empty level. The tag keeps the id of the
             // deepest non-empty level, which is stored as PlaceNameId.
             for (int ind = 0; ind < regions.Length; ind++)
@@ -703,10 +707,13 @@ namespace WinInspectionKaz
                 Directory.CreateDirectory(saveDir);
             // Each journal entry adds up to two files, so the file count divided by two gives the
             // number of earlier entries. For example, 6 files give 3, and the next prefix is
-            // "0004". If a send.xml or receive.xml was absent, the count falls out of step.
+            // "0004". An entry that kept only one file leaves the count short, so the prefix is
+            // moved on past those already taken.
             int count = Directory.EnumerateFiles(saveDir).Count() / fileNames.Count();
             
             String number = string.Format("{0:0000}", count + 1);
+            while (fileNames.Any(name => File.Exists(saveDir + "\\" + number + "_" + name)))
+                number = string.Format("{0:0000}", ++count + 1);
             for (int i = 0; i < fileNames.Count(); i++)
             {
                 String file = sPathToEConfig + "\\" + fileNames[i];
@@ -843,9 +850,10 @@ namespace WinInspectionKaz
             finally
             {
                 // This always runs, even on early validation returns, so result_res.txt gets
-                // CardMessage and CardResult whatever the outcome.
+                // CardMessage and CardResult whatever the outcome once a card was loaded.
                 lbIdForSecond.Text = idDiag.ToString();
-                SaveResultCardTxt(CardTxt);
+                if (CardTxt != null)
+                    SaveResultCardTxt(CardTxt);
                 Cursor.Current = defCur;
             };
         }
@@ -865,11 +873,11 @@ namespace WinInspectionKaz
                 ResultTxt.Replace("Адрес", tbAddress.Text);
                 ResultTxt.Replace("Представитель", tbRepresent.Text);
                 ResultTxt.Replace("№_VIN", tbVIN.Text);
-                // With bUnloadAuto set, the numeric ids are left empty and only display texts are
-                // written.
-                ResultTxt.Replace("№_Марка", (bUnloadAuto) ? "" : cbMarka.SelectedValue.ToString());
+                // With bUnloadAuto set, or with nothing selected, the numeric ids are left empty and
+                // only display texts are written.
+                ResultTxt.Replace("№_Марка", (bUnloadAuto) ? "" : Convert.ToString(cbMarka.SelectedValue));
                 ResultTxt.Replace("Марка", cbMarka.Text);
-                ResultTxt.Replace("№_Модели", (bUnloadAuto) ? "" : cbModel.SelectedValue.ToString());
+                ResultTxt.Replace("№_Модели", (bUnloadAuto) ? "" : Convert.ToString(cbModel.SelectedValue));
                 ResultTxt.Replace("Модель", cbModel.Text);
                 ResultTxt.Replace("Год_выпуска", tbDataProduce.Text);
                 ResultTxt.Replace("№_двигателя", tbEngineNumber.Text);
@@ -896,7 +904,7 @@ namespace WinInspectionKaz
                 }
                 ResultTxt.Replace("ОснТопливо", (mainFuel > -1) ? fuel[mainFuel] : "");
                 ResultTxt.Replace("ДопТопливо", (addFuel > -1) ? fuel[addFuel] : "");
-                ResultTxt.Replace("№_Цвета", (bUnloadAuto) ? "" : cbColor.SelectedValue.ToString());
+                ResultTxt.Replace("№_Цвета", (bUnloadAuto) ? "" : Convert.ToString(cbColor.SelectedValue));
                 ResultTxt.Replace("Цвет", cbColor.Text);
                 ResultTxt.Replace("КатегорияТС", cbClassification.Text);
 

@@ -105,7 +105,7 @@ namespace WinInspectionKaz.DiagnosticCardVer2 {
         }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool versionSpecified {
+        public bool version_valueSpecified {
             get {
                 return this.versionFieldSpecified;
             }

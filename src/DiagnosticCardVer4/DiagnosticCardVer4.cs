@@ -143,7 +143,7 @@ namespace WinInspectionKaz.DiagnosticCardVer4 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool versionSpecified {
+        public bool version_valueSpecified {
             get {
                 return this.versionFieldSpecified;
             }

@@ -140,7 +140,7 @@ namespace WinInspectionKaz.DiagnosticCardVer5 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool versionSpecified {
+        public bool version_valueSpecified {
             get {
                 return this.versionFieldSpecified;
             }

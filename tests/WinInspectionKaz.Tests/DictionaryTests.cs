@@ -44,6 +44,11 @@ namespace WinInspectionKaz.Tests
                 w.Do(() => zone.SelectedValue = 21);
                 Assert.Equal("Акмолинская область, Целиноградский район", w.Get<Label>("lbPlace").Text);
                 Assert.Equal(21, w.Get<Label>("lbPlace").Tag);
+                // Only a province chosen: the place is the province. Mono raises no event when the
+                // cleared zone goes to -1, so the handler is called as .NET calls it.
+                w.Do(() => province.SelectedValue = 1);
+                w.Call("cbProvince_SelectedValueChanged", zone, EventArgs.Empty);
+                Assert.Equal(1, w.Get<Label>("lbPlace").Tag);
             }
         }
 

@@ -16,6 +16,11 @@ namespace WinInspectionKaz.Tests
             {
                 w.Click("btGetStation_Click");
                 Assert.Equal(new object[] { "101", "102" }, w.Get<ComboBox>("cbListId").Items.Cast<object>());
+                // A call that fails (here: no client certificate) is reported.
+                w.Set("bNoAuthOnCert", false);
+                w.Set("IssuerName", "CN=Нет такого");
+                w.Click("btGetStation_Click");
+                Assert.Contains(w.Messages, m => m.Contains("Ошибка получения линий"));
             }
         }
 

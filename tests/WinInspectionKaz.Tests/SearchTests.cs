@@ -68,6 +68,10 @@ namespace WinInspectionKaz.Tests
                 w.Click("btClear_Click");
                 w.Call("mnitSearchRegDocument_Click", Item("0"), EventArgs.Empty);
                 Assert.Equal("ул. Новая, 7", w.Get<TextBox>("tbAddress").Text);
+                // A save that the service refuses is reported.
+                w.Get<TextBox>("tbRegDocumentId").Text = "999";
+                w.Call("mnitSearchRegDocument_Click", Item("1"), EventArgs.Empty);
+                Assert.Contains(w.Messages, m => m.Contains("Регистрационный документ с Id=999 не найден"));
 
                 w.Answer = Find("000NONE00");
                 w.Call("mnitSearchRegDocument_Click", Item("0"), EventArgs.Empty);
@@ -99,6 +103,15 @@ namespace WinInspectionKaz.Tests
                 Assert.Equal(count, service.Host.Store.Cards.Count);
                 Assert.Equal(45100, service.Host.Store.Cards.Single(c => c.Id == cardId).Card.Inspection.Mileage);
                 Assert.Equal(0u, LicenceExportCard.DecryptAndDeserialize().Counter);
+
+                // A card that did not pass, from a station the local list lacks, still loads.
+                var stored = service.Host.Store.Cards.Single(c => c.Id == cardId);
+                stored.InspectionCenterId = 9;
+                stored.Card.Inspection.InspectionExpirationDate = null;
+                w.Click("btClear_Click");
+                w.Call("mniSearchDiagCards_Click", Item("0"), EventArgs.Empty);
+                Assert.Equal("XTA21900000000001", w.Get<TextBox>("tbVIN").Text);
+                Assert.NotEqual("", w.Get<TextBox>("tbRegDocumentId").Text);
             }
         }
 

@@ -11,6 +11,9 @@ namespace WinInspectionKaz.Tests
     {
         readonly ServiceFixture service;
 
+        // Today's journal folder of the expert that Start fills in.
+        static readonly string Day = Path.Combine(Folders.Journal, "Сидоров Сидор Сидорович", DateTime.Today.ToString("yyyy"), DateTime.Today.ToString("MM"), DateTime.Today.ToString("dd"));
+
         public SendTests(ServiceFixture service)
         {
             this.service = service;
@@ -58,9 +61,8 @@ namespace WinInspectionKaz.Tests
                 Assert.Equal(2, card.Inspection.Positions.Single(p => p.Id == "98").Status);
                 Assert.Null(card.Inspection.Positions.Single(p => p.Id == "101").Items);
 
-                string day = Path.Combine(Folders.Journal, "Сидоров Сидор Сидорович", DateTime.Today.ToString("yyyy"), DateTime.Today.ToString("MM"), DateTime.Today.ToString("dd"));
                 Assert.Equal(new[] { "0001_receive.xml", "0001_send.xml", "0002_receive.xml", "0002_send.xml" },
-                    Directory.GetFiles(day).Select(Path.GetFileName).OrderBy(n => n));
+                    Directory.GetFiles(Day).Select(Path.GetFileName).OrderBy(n => n));
                 Assert.Contains("CardResult=" + service.Host.Store.Cards.Last().Id, File.ReadAllLines(Path.Combine(Folders.Dk, "result_res.txt")));
                 Assert.Equal(0u, LicenceExportCard.DecryptAndDeserialize().Counter);
             }
@@ -80,13 +82,29 @@ namespace WinInspectionKaz.Tests
                 Load(w, "102SND02");
                 w.SendBehindLicence();
                 Assert.Contains(w.Messages, m => m.Contains("Не удалось открыть ключ"));
-                Assert.StartsWith("Ошибка сохранения диагностической карты", w.Get<string>("mess_load_error"));
+                // A card that could not be signed is not sent.
+                Assert.Contains("Не удалось открыть ключ", w.Get<string>("mess_load_error"));
 
                 w.Set("TypeCert", 2);
                 Load(w, "102SND02");
                 w.SendBehindLicence();
                 Assert.Contains("Error: 0x", w.Get<string>("mess_load_error"));
                 Assert.Equal(before, service.Host.Store.Cards.Count);
+
+                // A card left without model and colour still gets its result file.
+                w.LoadCard("Знак=102SND02", "№_Модели=", "№_Цвета=");
+                w.Call("SaveResultCardTxt", w.Get<object>("CardTxt"));
+                Assert.Contains("№_Модели=", File.ReadAllLines(Path.Combine(Folders.Dk, "result_res.txt")));
+
+                // An earlier failed exchange kept only its request; the refused card takes the next number.
+                w.Set("sCertificateCard_Pass", "123456");
+                Load(w, "102SND02");
+                string error = Path.Combine(Day, "Error");
+                Directory.CreateDirectory(error);
+                File.WriteAllText(Path.Combine(error, "0001_send.xml"), "");
+                w.Call("SetDiagnosticCard", 999, 0);
+                Assert.StartsWith("Ошибка сохранения диагностической карты", w.Get<string>("mess_load_error"));
+                Assert.True(File.Exists(Path.Combine(error, "0002_receive.xml")));
             }
         }
 
