@@ -67,12 +67,12 @@ namespace WinInspectionKaz
 
                 if (text.Contains("=")) 
                 {
-                    int id = text.IndexOf("=");
-                    string key = text.Substring(0, id).Trim();
+                    int separator = text.IndexOf("=");
+                    string key = text.Substring(0, separator).Trim();
                     string value = "";
-                    if (id + 1 < text.Length) 
+                    if (separator + 1 < text.Length) 
                     {
-                        value = text.Substring(id + 1, text.Length - id - 1).Trim();
+                        value = text.Substring(separator + 1, text.Length - separator - 1).Trim();
                     }
 
                     try

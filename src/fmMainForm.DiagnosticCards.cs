@@ -19,7 +19,7 @@ namespace WinInspectionKaz
             ReadResultTxt initFile = null;
             try
             {
-                initFile = new ReadResultTxt(JournalFileName + "\\" + cbExpertInfo.Text + "\\WinInspection.ini", false);
+                initFile = new ReadResultTxt(JournalPath + "\\" + cbExpertInfo.Text + "\\WinInspection.ini", false);
             }
             catch (System.Exception)
             {
@@ -295,10 +295,10 @@ namespace WinInspectionKaz
 
                 // Trimming after each join keeps a missing first or middle name from leaving extra
                 // spaces.
-                string i_t = ((tbFamExpert.Text + " " + tbNameExpert.Text).Trim() + " " + tbSecondNameExpert.Text).Trim();
+                string specialist = ((tbFamExpert.Text + " " + tbNameExpert.Text).Trim() + " " + tbSecondNameExpert.Text).Trim();
                 if (bVersion5)
-                    i_t = cbExpertInfo.Text;
-                dk.Inspection.InspectionSpecialist = i_t;
+                    specialist = cbExpertInfo.Text;
+                dk.Inspection.InspectionSpecialist = specialist;
 
                 dk.Inspection.Conclusion = cbResult.SelectedIndex == 0;
 
@@ -359,16 +359,16 @@ namespace WinInspectionKaz
                     {
                         if (exif.ExistInfo)
                         {
-                            WinInspectionKaz.DiagnosticCardVer5.DiagnosticCardInspectionPlace ss =
+                            WinInspectionKaz.DiagnosticCardVer5.DiagnosticCardInspectionPlace place =
                                 new WinInspectionKaz.DiagnosticCardVer5.DiagnosticCardInspectionPlace();
                             // Converting with the current culture can produce a comma as the
                             // decimal separator. Replacing it keeps the coordinates in dot form,
                             // both on screen and in the card.
                             tbLatitude.Text = exif.Latitude.ToString().Replace(",", ".");
                             tbLongitude.Text = exif.Longitude.ToString().Replace(",", ".");
-                            ss.Latitude = exif.Latitude.ToString().Replace(",", ".");
-                            ss.Longitude = exif.Longitude.ToString().Replace(",", ".");
-                            dk.Inspection.Place = ss;
+                            place.Latitude = exif.Latitude.ToString().Replace(",", ".");
+                            place.Longitude = exif.Longitude.ToString().Replace(",", ".");
+                            dk.Inspection.Place = place;
                             b_Exist_Coord = true;
 
                         }
@@ -415,11 +415,12 @@ namespace WinInspectionKaz
 
                         i_point = 0;
                         int n_code = 0;
-                        // The table bm, b, nMin and nMax are parallel: entry j of each describes
-                        // one measured checklist item, and b[j], nMin[j] and nMax[j] must have the
-                        // same length, because the inner loop indexes all three with the same i.
-                        int[] bm = { 97, 98, 99, 103, 114, 115, 110, 123, 124 };
-                        string[][] b = new string[9][] {new string[3] {"РабТорм", "БлокРаб", "УсилРабТорм"},
+                        // The tables measuredCodes, itemKeys, nMin and nMax are parallel: entry j of
+                        // each describes one measured checklist item, and itemKeys[j], nMin[j] and
+                        // nMax[j] must have the same length, because the inner loop indexes all
+                        // three with the same i.
+                        int[] measuredCodes = { 97, 98, 99, 103, 114, 115, 110, 123, 124 };
+                        string[][] itemKeys = new string[9][] {new string[3] {"РабТорм", "БлокРаб", "УсилРабТорм"},
                                                             new string[2] {"ОтнРазн1", "ОтнРазн2"},
                                                             new string[3] {"СтоянТорм", "БлокСтоян", "УсилСтТорм"},
                                                             new string[1] {"СреднЛюфт"},
@@ -467,21 +468,21 @@ namespace WinInspectionKaz
                                     positions[i_point].Status = (sbyte)stStatus;
                                     bool b_auto = false;
                                     string s_comment = "";
-                                    // A checklist code is matched to bm[j] relative to the first
-                                    // code: ntype must equal bm[j] shifted by ms_code[0] - bm[0].
-                                    // For example, if ms_code[0] is 200, the entry bm[1] = 98
-                                    // matches code 201. Only matched positions get measured Items
-                                    // and Auto = true.
-                                    for (int j = 0; j < bm.Length; j++)
-                                        if (ntype == bm[j] + ms_code[0] - bm[0])
+                                    // A checklist code is matched to measuredCodes[j] relative to
+                                    // the first code: ntype must equal measuredCodes[j] shifted by
+                                    // ms_code[0] - measuredCodes[0]. For example, if ms_code[0] is
+                                    // 200, the entry measuredCodes[1] = 98 matches code 201. Only
+                                    // matched positions get measured Items and Auto = true.
+                                    for (int j = 0; j < measuredCodes.Length; j++)
+                                        if (ntype == measuredCodes[j] + ms_code[0] - measuredCodes[0])
                                         {
                                             b_auto = true;
-                                            int n_cnt = b[j].Length;
+                                            int n_cnt = itemKeys[j].Length;
                                             positions[i_point].Items = new WinInspectionKaz.DiagnosticCardVer5.DiagnosticCardInspectionPositionItem[n_cnt];
 
                                             for (int i = 0; i < n_cnt; i++)
                                             {
-                                                string t_list = b[j][i];
+                                                string t_list = itemKeys[j][i];
                                                 positions[i_point].Items[i] = new WinInspectionKaz.DiagnosticCardVer5.DiagnosticCardInspectionPositionItem();
                                                 positions[i_point].Items[i].Description = t_list;
                                                 try
@@ -540,10 +541,10 @@ namespace WinInspectionKaz
                             serializer.Serialize(fs, dk);
                         }
                         
-                        string pathToDK = sPathToEConfig + "\\Cert";
+                        string pathToCertDir = sPathToEConfig + "\\Cert";
                         // Without bVersion5 the key file name is sCertificateCard_Key plus ".p12".
                         // With bVersion5 the name is taken as typed in tbCertificateCard_Key.
-                        string pathToCert = pathToDK + "\\" + (!bVersion5 ? sCertificateCard_Key + ".p12" : tbCertificateCard_Key.Text);
+                        string pathToCert = pathToCertDir + "\\" + (!bVersion5 ? sCertificateCard_Key + ".p12" : tbCertificateCard_Key.Text);
                         if (!File.Exists(pathToCert))
                         {
                             mess_load_error = "Не обнаружен сертификат подписи диагностической карты " + pathToCert;

@@ -26,7 +26,7 @@ namespace WinInspectionKaz
 
         private String sPathToDk = ConfigurationManager.AppSettings["PathToDk"];
         // Ends with a backslash: expert folder names are joined to it directly.
-        private String JournalFileName = ConfigurationManager.AppSettings["JournalPath"];
+        private String JournalPath = ConfigurationManager.AppSettings["JournalPath"];
         private String IssuerName = ConfigurationManager.AppSettings["IssuerName"];
         private bool bNoAuthOnCert = Convert.ToBoolean(ConfigurationManager.AppSettings["NoAuthOnCert"]);
         // 1 - подпись OpenSSL XMLsec, 2 - подпись KalkanCOM

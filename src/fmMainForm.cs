@@ -26,12 +26,12 @@ namespace WinInspectionKaz
 
 			mess_load_error = "";
 			CardResult = 0;
-			String resultId = sPathToDk + "\\result.zip";
+			String resultZip = sPathToDk + "\\result.zip";
 			String resultfile = sPathToDk + "\\result.txt";
 
 			// The archive must be extracted before result.txt can be read. Existing files are
 			// overwritten so data from a previous card is never read.
-			using (ZipFile zip = new ZipFile(resultId))
+			using (ZipFile zip = new ZipFile(resultZip))
 			{
 				zip.Password = "ZIP_PASSWORD_PLACEHOLDER";
 				zip.ExtractAll(sPathToDk, ExtractExistingFileAction.OverwriteSilently);
@@ -563,9 +563,9 @@ namespace WinInspectionKaz
         private void LoadExperts()
         {
             cbExpertInfo.Items.Clear();
-            if (Directory.Exists(JournalFileName))
+            if (Directory.Exists(JournalPath))
             {
-                foreach (string ekspertDir in Directory.EnumerateDirectories(JournalFileName))
+                foreach (string ekspertDir in Directory.EnumerateDirectories(JournalPath))
                 {
                     // Each subdirectory of the journal folder is one expert, listed by its last
                     // path segment.
@@ -688,9 +688,9 @@ namespace WinInspectionKaz
                 else
                     Ekspert = cbExpertInfo.Text;
             };
-            // JournalFileName is joined to the expert name without a separator, so it must end
+            // JournalPath is joined to the expert name without a separator, so it must end
             // with a backslash.
-            return (JournalFileName + Ekspert);
+            return (JournalPath + Ekspert);
 
         }
         private void SaveToJournal(bool isSuccess)
@@ -730,7 +730,7 @@ namespace WinInspectionKaz
         {
             ICryptoTransform transform = new ToBase64Transform();
 
-            using (FileStream sTest = File.OpenRead(inFileName))
+            using (FileStream sSource = File.OpenRead(inFileName))
             {
                 using (FileStream sResult = File.Create(outFileName))
                 {
@@ -738,7 +738,7 @@ namespace WinInspectionKaz
                     {
                         Byte[] arr = new Byte[4096];
                         int read;
-                        while ((read = sTest.Read(arr, 0, arr.Length)) > 0)
+                        while ((read = sSource.Read(arr, 0, arr.Length)) > 0)
                             cryptoStream.Write(arr, 0, read);
                         // FlushFinalBlock writes the final partial Base64 group. Without it, the
                         // output would be truncated.
@@ -912,17 +912,17 @@ namespace WinInspectionKaz
                 // 0 gives 0/0, index 1 gives 2/0, index 2 gives 3/200, and indices 3 and 4 both
                 // give 3/201. The split between 3 and 4 comes from the classification on the next
                 // load.
-                int codeType800 = cbAttribute.SelectedIndex;
-                int typeCodeAsked = 0;
-                int codeCodeAsked = 0;
-                if (codeType800 > 0)
+                int attribute = cbAttribute.SelectedIndex;
+                int type800 = 0;
+                int type800Code = 0;
+                if (attribute > 0)
                 {
-                    typeCodeAsked = 3;
-                    if (codeType800 == 1) typeCodeAsked = 2; else
-                        codeCodeAsked = 200 + ((codeType800 == 2) ? 0 : 1);
+                    type800 = 3;
+                    if (attribute == 1) type800 = 2; else
+                        type800Code = 200 + ((attribute == 2) ? 0 : 1);
                 };
-                ResultTxt.Replace("Тип_800", typeCodeAsked.ToString());
-                ResultTxt.Replace("№_Тип800", codeCodeAsked.ToString());
+                ResultTxt.Replace("Тип_800", type800.ToString());
+                ResultTxt.Replace("№_Тип800", type800Code.ToString());
                 ResultTxt.Replace("ДатаВыдачи", dtWhenDistributed.Text);
             };
             ResultTxt.Replace("CardMessage", mess_load_error);
