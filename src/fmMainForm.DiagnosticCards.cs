@@ -165,7 +165,7 @@ namespace WinInspectionKaz
                                     fmListDKForm.DataView.Rows[i].Cells["VIN"].Value = response.ResultItems[i].TransportVinCode;
                                     fmListDKForm.DataView.Rows[i].Cells["RegDocNumber"].Value = response.ResultItems[i].TransportRegDocumentNumber;
                                     fmListDKForm.DataView.Rows[i].Cells["DK_Date"].Value = response.ResultItems[i].CreatedDate;
-                                    fmListDKForm.DataView.Rows[i].Cells["TypeCheck"].Value = (int)response.ResultItems[i].InspectionType == 0
+                                    fmListDKForm.DataView.Rows[i].Cells["TypeCheck"].Value = response.ResultItems[i].InspectionType == 0
                                                                                                  ? "Первичная"
                                                                                                  : "Повторная";
                                     fmListDKForm.DataView.Rows[i].Cells["Result"].Value = response.ResultItems[i].Conclusion ? "Исправно" : "Не исправно";
@@ -202,7 +202,7 @@ namespace WinInspectionKaz
                                 tbNumber.Text = t.TransportRegDocumentNumber;
                                 tbRegMark.Text = t.TransportRegNumber;
                                 tbVIN.Text = t.TransportVinCode;
-                                cbTestType.SelectedIndex = (int)t.InspectionType == 0 ? 0 : 1;
+                                cbTestType.SelectedIndex = t.InspectionType == 0 ? 0 : 1;
                                 // A card that did not pass has no expiration date, and the talon
                                 // date is then left as it is.
                                 if (t.InspectionExpirationDate.HasValue)
@@ -280,8 +280,6 @@ namespace WinInspectionKaz
                     dk.LastId = last_id.ToString();
 
 
-                DateTime Data_test = dtDateOfDiagnostic.Value;
-
                 dk.RegDocumentId = id_regdoc.ToString();
 
 
@@ -291,7 +289,7 @@ namespace WinInspectionKaz
                 dk.Inspection.InspectionLineId = cbListId.Text == "0" ? cbCenterName.SelectedValue.ToString() : cbListId.Text;
                 dk.Inspection.InspectionRegionId = lbPlace.Tag.ToString();
                 dk.Inspection.InspectionType = (sbyte)(cbTestType.SelectedIndex + 1);
-                dk.Inspection.InspectionDate = Data_test.Date;
+                dk.Inspection.InspectionDate = dtDateOfDiagnostic.Value.Date;
 
                 // Trimming after each join keeps a missing first or middle name from leaving extra
                 // spaces.
@@ -388,12 +386,8 @@ namespace WinInspectionKaz
                         File.Delete(sPhotoPath);
                         dk.Inspection.Photo = photo;
 
-                        decimal t_sum, t_len;
-                        t_sum = 0.00M;
-                        t_len = 0.01M;
-
                         dk.TaxInfo = new WinInspectionKaz.DiagnosticCardVer5.DiagnosticCardTaxInfo();
-                        dk.TaxInfo.Sum = t_sum;
+                        dk.TaxInfo.Sum = 0.00M;
                         dk.TaxInfo.Description = "";
 
                         CheckedListBox[] cbVals = { cbValues1, cbValues2, cbValues3 };
@@ -644,7 +638,7 @@ namespace WinInspectionKaz
                                     serializer.Serialize(f_strWriter, dk);
                                     
                                     OpenSSL.XMLsec.XMLClass xmlClass = new OpenSSL.XMLsec.XMLClass();
-                                    int initRes = xmlClass.initXML();
+                                    xmlClass.initXML();
 
                                     string sXML_for_signature = f_strWriter.ToString();
                                     sXML_for_signature = sXML_for_signature.Replace("encoding=\"utf-16\"", "");
@@ -669,7 +663,7 @@ namespace WinInspectionKaz
                                         mess_load_error = e.Message;
                                         result = -1;
                                     }
-                                    initRes = xmlClass.freeXML();
+                                    xmlClass.freeXML();
                                 }
                             }
                             // A card whose signing failed is not sent.

@@ -292,7 +292,7 @@ namespace WinInspectionKaz
                 request.OwnerFullName = tbOwner.Text;
                 // The owner tag must hold a boxed Int32, or the cast throws. A tag of 1 maps to
                 // the first person-type value and anything else to the second.
-                request.OwnerPersonType = (DiagnosticCard.EPersonType)((Int32)tbOwner.Tag == 1 ? 0 : 1);
+                request.OwnerPersonType = (Int32)tbOwner.Tag == 1 ? DiagnosticCard.EPersonType.Item1 : DiagnosticCard.EPersonType.Item2;
                 // The region id comes from the place box's Tag, so that Tag must be set before
                 // saving or this line throws.
                 request.OwnerRegionId = Int32.Parse(tbPlace.Tag.ToString());

@@ -254,7 +254,6 @@ namespace WinInspectionKaz
                             }
                             catch (Exception)
                             {
-                                result = false;
                                 String mess = "Не заполнено поле Дата выдачи регистрационного документа";
                                 mess_load_error = mess_load_error + mess + "\n\r";
                                 result = false;
@@ -325,7 +324,7 @@ namespace WinInspectionKaz
                     }
                     catch (Exception e)
                     {
-                        String mess = e.Message.ToString();
+                        String mess = e.Message;
                         mess_load_error = mess_load_error + mess + "\n\r";
                         result = false;
                         if (!bSilence) MessageBox.Show(mess);
@@ -480,7 +479,6 @@ namespace WinInspectionKaz
             place.RowFilter = "ID=" + lbPlace.Tag.ToString();
             int regionId = 0;
             List<uint> ids = new List<uint>();
-            ids.Clear();
             // This walks from the stored place up through ParentId links, collecting ids from the
             // deepest level to the top. It stops when no row matches or a value fails to parse.
             while (place.Count > 0)
