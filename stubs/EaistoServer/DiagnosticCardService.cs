@@ -2,7 +2,6 @@
 // The diagnostic card service: registration documents, cards, permits and inspection-centre lines.
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Security.Cryptography.Xml;
 using System.ServiceModel;
@@ -194,7 +193,7 @@ namespace EaistoServer
                         Fail(resp, "Подпись диагностической карты неверна");
                         return new SetDiagnosticCardResponse1(resp);
                     }
-                    card = (Card)new XmlSerializer(typeof(Card)).Deserialize(new StringReader(req.Data));
+                    card = (Card)new XmlSerializer(typeof(Card)).Deserialize(new XmlNodeReader(doc));
                 }
                 catch (Exception ex)
                 {
